@@ -12,7 +12,7 @@ public abstract class Object
 
 	protected Object (IntPtr javaReference, JniHandleOwnership transfer) => SetHandle (javaReference, transfer);
 
-	internal static IntPtr class_ref => Class ("java/lang/Object");
+	protected static IntPtr class_ref => Class ("java/lang/Object");
 
 	public IntPtr Handle { get; private set; }
 
