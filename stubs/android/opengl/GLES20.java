@@ -21,13 +21,13 @@ public class GLES20 {
     private static final Map<Integer, String> infoLogs = new HashMap<>();
     private static final Map<String, Integer> locations = new HashMap<>();
 
-    private static synchronized int log(int result, String call, Object... args) {
-        System.err.println(call + Arrays.deepToString(args) + " = " + result);
+    private static int log(int result, String call, Object... args) {
+        System.err.println((call + Arrays.deepToString(args) + " = " + result).replace("\n", "\\n"));
         return result;
     }
 
     private static void log(String call, Object... args) {
-        System.err.println(call + Arrays.deepToString(args));
+        System.err.println((call + Arrays.deepToString(args)).replace("\n", "\\n"));
     }
 
     private static synchronized int newId() {
