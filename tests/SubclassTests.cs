@@ -29,6 +29,8 @@ public class SubclassTests
 		}
 
 		public override void OnPostDraw (GlDrawable? drawable) => Calls.Add ("post");
+
+		public GlProgramLocation? Location (string name) => GetUniformHandle (name);
 	}
 
 	class RecordingTextureProgram : GlTextureProgram
@@ -66,6 +68,7 @@ public class SubclassTests
 		float[] matrix = [.. Enumerable.Range (0, 16).Select (i => (float) i)];
 		program.Draw (drawable, matrix);
 		Assert.Equal (matrix, program.Matrix);
+		Assert.NotNull (program.Location ("uMVPMatrix"));
 	}
 
 	[Fact]
