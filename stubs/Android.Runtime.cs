@@ -1,5 +1,6 @@
 // Stand-in for the Android.Runtime part of .NET for Android's runtime: only the members that the
 // bindings call, doing real JNI work in the JVM that Jvm.cs starts.
+using System.Linq.Expressions;
 using System.Reflection;
 using static Android.Runtime.Jvm;
 
@@ -37,8 +38,19 @@ public class XAPeerMembers : Java.Interop.JniPeerMembers
 
 public static class JNINativeWrapper
 {
-	/// <summary>The delegate that Java's native method is registered to; no wrapper is needed here.</summary>
-	public static Delegate CreateDelegate (Delegate dlg) => dlg;
+	/// <summary>
+	/// The delegate that Java's native method is registered to: it runs dlg, and a managed exception
+	/// that dlg throws is handed to Java instead of ending the process.
+	/// </summary>
+	public static Delegate CreateDelegate (Delegate dlg)
+	{
+		var invoke = dlg.GetType ().GetMethod ("Invoke")!;
+		var parameters = invoke.GetParameters ().Select (p => Expression.Parameter (p.ParameterType)).ToArray ();
+		var error = Expression.Parameter (typeof (Exception));
+		var handed = Expression.Block (Expression.Call (typeof (Jvm).GetMethod (nameof (Jvm.Throw), BindingFlags.Static | BindingFlags.NonPublic)!, error), Expression.Default (invoke.ReturnType));
+		var body = Expression.TryCatch (Expression.Invoke (Expression.Constant (dlg), parameters), Expression.Catch (error, handed));
+		return Expression.Lambda (dlg.GetType (), body, parameters).Compile ();
+	}
 }
 
 public static unsafe class JNIEnv

@@ -59,7 +59,8 @@ public sealed unsafe class JniInstanceMethods
 	IntPtr Cls => members.JniPeerType.PeerReference.Handle;
 	_jmethodID* Id (string encoded) => (_jmethodID*) Method (Cls, encoded, false);
 
-	// A managed subclass calling its base gets Java's code, not its own override again.
+	// Any other type is called nonvirtually on its nearest bound Java class: a bound subclass gets its
+	// Java override, and a managed subclass calling its base gets Java's code, not its own override again.
 	bool Virtual (Java.Lang.Object self) => self.GetType () == members.ManagedPeerType;
 
 	/// <summary>
@@ -123,7 +124,7 @@ public sealed unsafe class JniInstanceMethods
 	public void InvokeVirtualVoidMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters)
 	{
 		if (!Virtual (self)) {
-			InvokeNonvirtualVoidMethod (encodedMember, self, parameters);
+			self.JniPeerMembers.InstanceMethods.InvokeNonvirtualVoidMethod (encodedMember, self, parameters);
 			return;
 		}
 		F->CallVoidMethodA (E, P (self.Handle), Id (encodedMember), (jvalue*) parameters);
@@ -133,7 +134,7 @@ public sealed unsafe class JniInstanceMethods
 	public float InvokeVirtualSingleMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters)
 	{
 		if (!Virtual (self))
-			return InvokeNonvirtualSingleMethod (encodedMember, self, parameters);
+			return self.JniPeerMembers.InstanceMethods.InvokeNonvirtualSingleMethod (encodedMember, self, parameters);
 		var result = F->CallFloatMethodA (E, P (self.Handle), Id (encodedMember), (jvalue*) parameters);
 		Check (encodedMember);
 		return result;
@@ -142,7 +143,7 @@ public sealed unsafe class JniInstanceMethods
 	public bool InvokeVirtualBooleanMethod (string encodedMember, Java.Lang.Object self, JniArgumentValue* parameters)
 	{
 		if (!Virtual (self))
-			return InvokeNonvirtualBooleanMethod (encodedMember, self, parameters);
+			return self.JniPeerMembers.InstanceMethods.InvokeNonvirtualBooleanMethod (encodedMember, self, parameters);
 		var result = F->CallBooleanMethodA (E, P (self.Handle), Id (encodedMember), (jvalue*) parameters);
 		Check (encodedMember);
 		return result != 0;

@@ -33,6 +33,14 @@ static unsafe class Jvm
 	/// <summary>Raises a pending Java exception, cleared, as a managed JavaException.</summary>
 	internal static void Check (string operation) => Env.ThrowIfException (operation);
 
+	/// <summary>Leaves a managed exception pending in Java, as a RuntimeException, for a native method to return with.</summary>
+	internal static void Throw (Exception error)
+	{
+		var cls = Class ("java/lang/RuntimeException");
+		var message = new jvalue { l = P (Android.Runtime.JNIEnv.NewString (error.ToString ())) };
+		F->Throw (E, F->NewObjectA (E, P (cls), (_jmethodID*) Method (cls, "(Ljava/lang/String;)V", false), &message));
+	}
+
 	internal static IntPtr Global (IntPtr local) => (IntPtr) F->NewGlobalRef (E, P (local));
 
 	internal static IntPtr Class (string jniName) => classes.GetOrAdd (jniName, name => {

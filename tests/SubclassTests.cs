@@ -36,6 +36,13 @@ public class SubclassTests
 	class RecordingTextureProgram : GlTextureProgram
 	{
 		public readonly List<(int, float, float, float, bool, float)> Coordinates = [];
+		public int PreDraws;
+
+		public override void OnPreDraw (GlDrawable? drawable, float[]? modelViewProjectionMatrix)
+		{
+			PreDraws++;
+			base.OnPreDraw (drawable, modelViewProjectionMatrix);
+		}
 
 		protected override float ComputeTextureCoordinate (int vertex, Gl2dDrawable? drawable, float value, float min, float max, bool horizontal)
 		{
@@ -43,6 +50,11 @@ public class SubclassTests
 			Coordinates.Add ((vertex, value, min, max, horizontal, result));
 			return result;
 		}
+	}
+
+	class FailingProgram () : GlProgram (GlTextureProgram.SimpleVertexShader, GlTextureProgram.SimpleFragmentShader)
+	{
+		public override void OnDraw (GlDrawable? drawable) => throw new InvalidOperationException ("nothing to draw on");
 	}
 
 	class AlwaysIntersecting (float ix, float iy, float jx, float jy) : SegmentF (ix, iy, jx, jy)
@@ -76,12 +88,20 @@ public class SubclassTests
 	{
 		var program = new RecordingTextureProgram ();
 		program.Draw (ProgramTests.Rectangle ());
+		Assert.Equal (1, program.PreDraws);
 		Assert.Equal ([
 			(0, -1f, -1f, 3f, true, 0f), (0, -1f, -1f, 1f, false, 0f),
 			(1, 3f, -1f, 3f, true, 1f), (1, -1f, -1f, 1f, false, 0f),
 			(2, -1f, -1f, 3f, true, 0f), (2, 1f, -1f, 1f, false, 1f),
 			(3, 3f, -1f, 3f, true, 1f), (3, 1f, -1f, 1f, false, 1f),
 		], program.Coordinates);
+	}
+
+	[Fact]
+	public void AnOverrideThatThrowsFailsTheDraw ()
+	{
+		var error = Assert.Throws<JavaException> (() => new FailingProgram ().Draw (ProgramTests.Rectangle ()));
+		Assert.Contains ("nothing to draw on", error.JavaMessage);
 	}
 
 	[Fact]
