@@ -31,7 +31,7 @@ namespace Com.Telvavo.Opengl.Program
         /// made on the Java side does not reach code built against this value.
         /// </summary>
         [global::Android.Runtime.Register("SIMPLE_FRAGMENT_SHADER")]
-        public const string SimpleFragmentShader = (string) "#extension GL_OES_EGL_image_external : require\u000aprecision mediump float;\u000avaryi" +
+        public const string SimpleFragmentShader = "#extension GL_OES_EGL_image_external : require\u000aprecision mediump float;\u000avaryi" +
 		"ng vec2 vTextureCoord;\u000auniform samplerExternalOES sTexture;\u000avoid main() {" +
 		"\u000a    gl_FragColor = texture2D(sTexture, vTextureCoord);\u000a}\u000a"
 		;
@@ -43,7 +43,7 @@ namespace Com.Telvavo.Opengl.Program
         /// on them must change with it.
         /// </summary>
         [global::Android.Runtime.Register("SIMPLE_VERTEX_SHADER")]
-        public const string SimpleVertexShader = (string) "uniform mat4 uMVPMatrix;\u000auniform mat4 uTexMatrix;\u000aattribute vec4 aPosition;\u000aa" +
+        public const string SimpleVertexShader = "uniform mat4 uMVPMatrix;\u000auniform mat4 uTexMatrix;\u000aattribute vec4 aPosition;\u000aa" +
 		"ttribute vec4 aTextureCoord;\u000avarying vec2 vTextureCoord;\u000avoid main() {" +
 		"\u000a    gl_Position = uMVPMatrix * aPosition;\u000a    vTextureCoord = (uTexMatrix * a" +
 		"TextureCoord).xy;\u000a}\u000a"
