@@ -11,7 +11,7 @@ namespace Com.Telvavo.Opengl.Geometry {
 		/// </summary>
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/telvavo/opengl/geometry/SegmentF", typeof (SegmentF));
 
-		internal static IntPtr class_ref {
+		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}

@@ -4,7 +4,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-	namespace Com.Telvavo.Opengl.Program {
+namespace Com.Telvavo.Opengl.Program {
 	/// <summary>
 	/// DoNotGenerateAcw because the Java class already exists. No Java callable wrapper is produced
 	/// for this type itself, only for managed subclasses.
@@ -605,4 +605,4 @@ using Java.Interop;
 
 	}
 }
-#pragma warning restore 0169
+#pragma warning restore 1591

@@ -609,7 +609,7 @@ namespace Com.Telvavo.Opengl.Program
 		/// cannot be subclassed from managed code.
 		/// </summary>
 		[Register ("com/telvavo/opengl/program/GlTextureProgram$Companion", DoNotGenerateAcw=true)]
-		public sealed class Companion : Java.Lang.Object {
+		public new sealed class Companion : Java.Lang.Object {
 
 			/// <summary>
 			/// This field hides the outer class's table inside Companion, so every lookup here
